@@ -34,7 +34,13 @@ static class Program {
         Console.WriteLine("SQL Server stand-in on 127.0.0.1," + args[0] + ", database " + args[1]);
         while (true) {
             TcpClient client = listener.AcceptTcpClient();
-            new Thread(() => Serve(client)) { IsBackground = true }.Start();
+            new Thread(() => {
+                try {
+                    Serve(client);
+                } catch (IOException) {
+                    // the client went away mid-message
+                }
+            }) { IsBackground = true }.Start();
         }
     }
 
