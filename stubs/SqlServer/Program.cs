@@ -62,7 +62,8 @@ static class Program {
                     bool rpc = type == 0x03;
                     try {
                         Dictionary<string, object> parameters = new Dictionary<string, object>();
-                        string sql = rpc ? ReadRpc(message, parameters) : Encoding.Unicode.GetString(message, SkipHeaders(message), message.Length - SkipHeaders(message));
+                        int headers = HeadersLength(message);
+                        string sql = rpc ? ReadRpc(message, headers, parameters) : Encoding.Unicode.GetString(message, headers, message.Length - headers);
                         Execute(w, connection, sql, parameters, rpc);
                     } catch (Exception e) {
                         reply.SetLength(0);
@@ -150,15 +151,16 @@ static class Program {
         WriteDone(w, 0xFD, 0x00, 0);
     }
 
-    static int SkipHeaders(byte[] message) {
+    // A batch or RPC request starts with ALL_HEADERS, whose first four bytes give its length.
+    static int HeadersLength(byte[] message) {
         return BitConverter.ToInt32(message, 0);
     }
 
     // An RPC request: the procedure (only sp_executesql, ProcID 10), two option bytes, then its
     // parameters: the statement, the declarations of the parameters, and their values.
-    static string ReadRpc(byte[] message, Dictionary<string, object> parameters) {
+    static string ReadRpc(byte[] message, int headers, Dictionary<string, object> parameters) {
         BinaryReader r = new BinaryReader(new MemoryStream(message), Encoding.Unicode);
-        r.BaseStream.Position = SkipHeaders(message);
+        r.BaseStream.Position = headers;
         if (r.ReadUInt16() != 0xFFFF || r.ReadUInt16() != 10) {
             throw new NotSupportedException("Only sp_executesql is supported");
         }
